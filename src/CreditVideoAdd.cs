@@ -129,7 +129,7 @@ public class CreditVideoAdd : MonoBehaviour {
 			DateTime cd2 = DateTime.Now;  
 			TimeSpan ts = cd2.Subtract(cd1);
 			
-			if((int)ts.TotalMinutes > 4)
+			if((int)ts.TotalMinutes >= 4)
 			{
 				spin.SetActive(true);
 				PlayerPrefs.SetInt("CLICKABLE5", 1);
