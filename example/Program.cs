@@ -46,7 +46,7 @@ public class Host
 	/// <summary>Places the script on a new object, fills its public fields as a scene would, then switches it on.</summary>
 	public MonoBehaviour Add(Type type, MonoBehaviour under = null)
 	{
-		var owner = new GameObject(type.Name, false);
+		var owner = Make(type.Name);
 		owner.transform.parent = under?.transform;
 		var script = (MonoBehaviour)owner.AddComponent(type);
 		foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))

@@ -57,7 +57,7 @@ public class ButtonCode : MonoBehaviour {
 	}
 	public void Resume(){
 		Time.timeScale = 1;
-		admob.Admob.Instance ().removeBanner("Medium");
+		admob.Admob.Instance ().removeNativeBanner("Medium");
 		admob.Admob.Instance ().showBannerRelative (admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
 
 		PausePannel.SetActive (false);

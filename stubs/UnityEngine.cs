@@ -48,7 +48,7 @@ namespace UnityEngine
 			}
 			Each(all, "Update");
 			time += Time.deltaTime;
-			foreach (var i in invokes.Where(i => i.due <= time + 1e-6).OrderBy(i => i.due).ToList())
+			foreach (var i in invokes.Where(i => i.due <= time + 1e-4).OrderBy(i => i.due).ToList())
 			{
 				invokes.Remove(i);
 				Call(i.owner, i.method);
@@ -56,7 +56,7 @@ namespace UnityEngine
 			foreach (var r in routines.ToList())
 			{
 				if (!r.owner.gameObject.activeInHierarchy) routines.Remove(r);
-				else if (r.due <= time + 1e-6) { routines.Remove(r); Step(r.owner, r.routine); }
+				else if (r.due <= time + 1e-4) { routines.Remove(r); Step(r.owner, r.routine); }
 			}
 			Each(all, "LateUpdate");
 		}
@@ -293,7 +293,7 @@ namespace UnityEngine
 		{
 			var f = forward * (1 / forward.magnitude);
 			var r = Vector3.Cross(Vector3.up, f);
-			r = r.magnitude > 1e-6f ? r * (1 / r.magnitude) : new Vector3(1, 0, 0);
+			r = r.magnitude > 1e-4f ? r * (1 / r.magnitude) : new Vector3(1, 0, 0);
 			var u = Vector3.Cross(f, r);
 			float trace = r.x + u.y + f.z;
 			if (trace > 0)

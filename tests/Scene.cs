@@ -16,4 +16,11 @@ public abstract class Scene
 	}
 
 	protected static bool Logged(string line) => Engine.Lines.Contains(line);
+
+	protected static int Ads => Engine.Lines.Count(l => l.StartsWith("ad shown"));
+
+	/// <summary>A GameObject field of a script, by name.</summary>
+	protected static GameObject Field(MonoBehaviour script, string name) => (GameObject)script.GetType().GetField(name).GetValue(script);
+
+	protected static bool On(MonoBehaviour script, string name) => Field(script, name).activeSelf;
 }
