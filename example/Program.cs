@@ -16,7 +16,7 @@ for (string line; (line = Console.ReadLine()) != null;)
 public class Host
 {
 	readonly Dictionary<string, MonoBehaviour> placed = new();
-	int made;
+	int count;
 
 	public void Execute(string line)
 	{
@@ -79,7 +79,7 @@ public class Host
 	GameObject Make(string name)
 	{
 		var made = new GameObject(name, false);
-		made.transform.position = new Vector3(++this.made * 3, 0, this.made * 4 % 7);
+		made.transform.position = new Vector3(++count * 3, 0, count * 4 % 7);
 		made.AddComponent<Image>();
 		made.AddComponent<Animator>();
 		made.AddComponent<Rigidbody>();
