@@ -123,7 +123,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; internal set; }
 		public Transform transform => gameObject.transform;
-		public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+		public string tag => gameObject.tag;
 		public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 	}
 
@@ -262,7 +262,6 @@ namespace UnityEngine
 		public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
 		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 		internal static Vector3 Cross(Vector3 a, Vector3 b) => new(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
-		public override string ToString() => $"({x:0.00}, {y:0.00}, {z:0.00})";
 	}
 
 	public struct Quaternion
@@ -314,8 +313,6 @@ namespace UnityEngine
 			float t = MathF.Sqrt(1 + f.z - r.x - u.y) * 2;
 			return new((f.x + r.z) / t, (f.y + u.z) / t, t / 4, (r.y - u.x) / t);
 		}
-
-		public override string ToString() => $"({x:0.00}, {y:0.00}, {z:0.00}, {w:0.00})";
 	}
 
 	public static class Time
