@@ -58,6 +58,7 @@ public class ButtonCode2 : MonoBehaviour {
 		
 	}
 	public void Resume(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeNativeBanner ("Medium");
 		Time.timeScale = 1;
 		admob.Admob.Instance ().showBannerRelative (admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
@@ -65,22 +66,26 @@ public class ButtonCode2 : MonoBehaviour {
 		PausePannel.SetActive (false);
 	}
 	public void MainButton(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeBanner("defaultBanner");
 		PlayerPrefs.SetInt ("Restart2", 0);
 		Application.LoadLevel ("Loading");
 	}
 	public void Garage(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().showNativeBannerRelative (new admob.AdSize (280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
 		admob.Admob.Instance ().removeBanner("defaultBanner");		
 		Application.LoadLevel ("Garage");
 	}
 	public void RestartButton(){
+		AudioListener.volume = 1;
 		Time.timeScale = 1;
 		admob.Admob.Instance ().removeNativeBanner ("Medium");
 		PlayerPrefs.SetInt ("Restart2", 0);
 		Application.LoadLevel ("Track2Day");
 	}
 	public void NextButton(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeBanner("defaultBanner");
 		admob.Admob.Instance ().showNativeBannerRelative (new admob.AdSize (280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
 		// Next and Restart load the same scene. Only the "Restart2" value tells them apart: 1

@@ -59,6 +59,7 @@ public class ButtonCode3 : MonoBehaviour {
 		
 	}
 	public void Resume(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeNativeBanner ("Medium");
 		Time.timeScale = 1;
 		admob.Admob.Instance ().showBannerRelative (admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
@@ -66,22 +67,26 @@ public class ButtonCode3 : MonoBehaviour {
 		PausePannel.SetActive (false);
 	}
 	public void MainButton(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeBanner("defaultBanner");
 		PlayerPrefs.SetInt ("Restart3", 0);
 		Application.LoadLevel ("Loading");
 	}
 	public void Garage(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().showNativeBannerRelative (new admob.AdSize (280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
 		admob.Admob.Instance ().removeBanner("defaultBanner");		
 		Application.LoadLevel ("Garage");
 	}
 	public void RestartButton(){
+		AudioListener.volume = 1;
 		Time.timeScale = 1;
 		admob.Admob.Instance ().removeNativeBanner ("Medium");
 		PlayerPrefs.SetInt ("Restart3", 0);
 		Application.LoadLevel ("Track3Day");
 	}
 	public void NextButton(){
+		AudioListener.volume = 1;
 		admob.Admob.Instance ().removeBanner("defaultBanner");
 		admob.Admob.Instance ().showNativeBannerRelative (new admob.AdSize (280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
 		// Next and Restart load the same scene. Only the "Restart3" value tells them apart: 1

@@ -75,7 +75,7 @@ public class ButtonsCode1 : MonoBehaviour {
 
         }
 
-        // Volume is muted here, but nothing in this class restores it on resume or restart.
+        // Volume is muted here; Resume and every button that leaves the pause menu restore it.
         AudioListener.volume = 0;
        PausePannel.SetActive(true);
     }
@@ -84,6 +84,7 @@ public class ButtonsCode1 : MonoBehaviour {
     /// </summary>
     public void Resume ()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().showBannerRelative(admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
         admob.Admob.Instance().removeNativeBanner("Medium");
         Time.timeScale = 1;
@@ -93,6 +94,7 @@ public class ButtonsCode1 : MonoBehaviour {
 
     public void MainButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         // Writing 0 under "Restart" marks a normal exit; NextButton writes 1 under the same key
         // before reloading the track.
@@ -103,12 +105,14 @@ public class ButtonsCode1 : MonoBehaviour {
     
 	public void Garage()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
         admob.Admob.Instance().removeBanner("defaultBanner");
         Application.LoadLevel("Garage");
     }
     public void RestartButton()
     {
+        AudioListener.volume = 1;
         Time.timeScale = 1;
         admob.Admob.Instance().removeNativeBanner("Medium");
         PlayerPrefs.SetInt("Restart", 0);
@@ -118,6 +122,7 @@ public class ButtonsCode1 : MonoBehaviour {
     }
     public void NextButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
         // 1 marks that the track is being entered through Next rather than Restart.

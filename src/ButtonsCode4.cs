@@ -67,7 +67,7 @@ public class ButtonsCode4 : MonoBehaviour {
         }
 
 
-        // Audio stays muted after Resume, since nothing here raises the volume again.
+        // Muted while paused; Resume and the other buttons set the volume back to 1.
         AudioListener.volume = 0;
         PausePannel.SetActive(true);
     }
@@ -76,6 +76,7 @@ public class ButtonsCode4 : MonoBehaviour {
     /// </summary>
     public void Resume()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeNativeBanner("Medium");
         Time.timeScale = 1;
         admob.Admob.Instance().showBannerRelative(admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
@@ -85,6 +86,7 @@ public class ButtonsCode4 : MonoBehaviour {
 
     public void MainButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         // "Restart4" is this track's own key; 0 marks leaving through the menu.
         PlayerPrefs.SetInt("Restart4", 0);
@@ -94,6 +96,7 @@ public class ButtonsCode4 : MonoBehaviour {
 
     public void Garage()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
         admob.Admob.Instance().removeBanner("defaultBanner");
 
@@ -101,6 +104,7 @@ public class ButtonsCode4 : MonoBehaviour {
     }
     public void RestartButton()
     {
+        AudioListener.volume = 1;
         Time.timeScale = 1;
         admob.Admob.Instance().removeNativeBanner("Medium");
         PlayerPrefs.SetInt("Restart4", 0);
@@ -110,6 +114,7 @@ public class ButtonsCode4 : MonoBehaviour {
     }
     public void NextButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
         // 1 marks entry through Next; the same scene is reloaded.

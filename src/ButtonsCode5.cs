@@ -67,7 +67,7 @@ public class ButtonsCode5 : MonoBehaviour
 
         }
 
-        // Muted here, and not restored anywhere in this class.
+        // Muted here, and restored by Resume and the other buttons.
         AudioListener.volume = 0;
         PausePannel.SetActive(true);
     }
@@ -76,6 +76,7 @@ public class ButtonsCode5 : MonoBehaviour
     /// </summary>
     public void Resume()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeNativeBanner("Medium");
         Time.timeScale = 1;
         admob.Admob.Instance().showBannerRelative(admob.AdSize.Banner, admob.AdPosition.TOP_RIGHT, 0, "defaultBanner");
@@ -85,6 +86,7 @@ public class ButtonsCode5 : MonoBehaviour
     }
     public void MainButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         // 0 under "Restart5" marks a normal exit from this track.
         PlayerPrefs.SetInt("Restart5", 0);
@@ -94,12 +96,14 @@ public class ButtonsCode5 : MonoBehaviour
 
     public void Garage()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
         Application.LoadLevel("Garage");
     }
     public void RestartButton()
     {
+        AudioListener.volume = 1;
         Time.timeScale = 1;
         admob.Admob.Instance().removeNativeBanner("Medium");
         PlayerPrefs.SetInt("Restart5", 0);
@@ -109,6 +113,7 @@ public class ButtonsCode5 : MonoBehaviour
     }
     public void NextButton()
     {
+        AudioListener.volume = 1;
         admob.Admob.Instance().removeBanner("defaultBanner");
         admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 132), admob.AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_AD_UNIT_ID", "Medium");
        

@@ -27,8 +27,10 @@ public class RaceTests : Scene
 		Assert.Equal(1, Time.timeScale);
 		Assert.True(Logged("banner defaultBanner shown (320x50, TOP_RIGHT)"));
 		Assert.True(Logged("native banner Medium removed"));
+		Assert.Equal(1, AudioListener.volume);
+		host.Press(script, pause);
 		host.Press(script, leave);
-		Assert.Equal(scene, Application.loadedLevelName);
+		Assert.Equal((scene, 1f), (Application.loadedLevelName, AudioListener.volume));
 	}
 
 	[Fact]
@@ -56,10 +58,12 @@ public class RaceTests : Scene
 	public void NextAndRestartReloadTheTrackWithItsRestartKey(Type menu, string key, string track)
 	{
 		var script = host.Add(menu);
+		host.Press(script, "pause");
 		host.Press(script, "NextButton");
-		Assert.Equal((1, track), (PlayerPrefs.GetInt(key), Application.loadedLevelName));
+		Assert.Equal((1, track, 1f), (PlayerPrefs.GetInt(key), Application.loadedLevelName, AudioListener.volume));
+		host.Press(script, "pause");
 		host.Press(script, "RestartButton");
-		Assert.Equal(0, PlayerPrefs.GetInt(key));
+		Assert.Equal((0, 1f), (PlayerPrefs.GetInt(key), AudioListener.volume));
 		Assert.Equal(2, Engine.Lines.Count(l => l == "LoadLevel " + track));
 	}
 
