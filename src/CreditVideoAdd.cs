@@ -29,9 +29,14 @@ public class CreditVideoAdd : MonoBehaviour {
 
 	}
 
+	void OnDestroy(){
+		admob.Admob.Instance().rewardedVideoEventHandler -= onRewardedEvent;
+	}
+
 	void onRewardedEvent(string eventName,string msg){
 		if(eventName == AdmobEvent.onRewarded)
 		{
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") + 50);
 		}
 	}
 
@@ -48,7 +53,6 @@ public class CreditVideoAdd : MonoBehaviour {
 	public void ViewVideoAd(){
 		if (Admob.Instance().isRewardedVideoReady())
 		{
-			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") + 50);
 			Admob.Instance().showRewardedVideo();
 			Admob.Instance().loadRewardedVideo("YOUR_ADMOB_REWARDED_UNIT_ID");	
 			

@@ -149,14 +149,16 @@ public class Level4Trigger2 : MonoBehaviour {
 	/// Set in Start, so each new instance of the script allows one ad.
 	/// </summary>
 	private bool OnlyOnce;
+	bool Picked;
 	void Start () {
 		OnlyOnce = true;
 	}
 	void OnTriggerEnter(Collider Col)
 	{
-		if (Col.tag == "Player"){
-			// Every Player entry adds 80 to "P"; there is no guard on this line. If "P" was never
-			// stored, GetInt returns 0, so the first finish stores 80.
+		if (Col.tag == "Player" && !Picked){
+			// Picked lets only the first Player entry add 80 to "P". If "P" was never stored,
+			// GetInt returns 0, so the first finish stores 80.
+			Picked = true;
 			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P")+80);
 			Trophy2.gameObject.SetActive (true);
 			Pause.gameObject.SetActive (false);

@@ -19,6 +19,7 @@ public class MainMenuCode : MonoBehaviour {
 	}
 	void Start()
 	{
+			OnlyOnce = true;
 			Admob.Instance ().showNativeBannerRelative (new AdSize (280, 132), AdPosition.TOP_RIGHT, 0, "YOUR_ADMOB_NATIVE_UNIT_ID", "Medium");
 }
 	

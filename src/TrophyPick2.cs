@@ -32,6 +32,7 @@ public class TrophyPick2 : MonoBehaviour {
 	public GameObject Level;
 
 	bool OnlyOnce = false;
+	bool Picked = false;
 
 	// Use this for initialization
 	void Start () {
@@ -43,8 +44,9 @@ public class TrophyPick2 : MonoBehaviour {
 void OnTriggerEnter(Collider Col) 
 		
 	{
-		if (Col.gameObject.tag == "Player")
+		if (Col.gameObject.tag == "Player" && !Picked)
 		{
+			Picked = true;
 			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") + 90);
 			
 			Trophy.SetActive (true);
