@@ -111,15 +111,15 @@ public class GameTime : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// getsec is Seconds / 60 and getmin is Seconds % 60, e.g. 75 gives "01:15". Negative values
+	/// getmin is Seconds / 60 and getsec is Seconds % 60, e.g. 75 gives "01:15". Negative values
 	/// give a minus sign, e.g. -1 gives "00:-01".
 	/// </summary>
 	private string formateTime()
 	{
-		int getsec = Seconds / 60;
-		int getmin = Seconds % 60;
+		int getmin = Seconds / 60;
+		int getsec = Seconds % 60;
 
-		return (getsec.ToString ("D2") + ":" + getmin.ToString ("D2"));
+		return (getmin.ToString ("D2") + ":" + getsec.ToString ("D2"));
 
 	}
    
