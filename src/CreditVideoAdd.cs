@@ -64,9 +64,7 @@ public class CreditVideoAdd : MonoBehaviour {
 					  PlayerPrefs.SetInt("CLICKABLE5", 0);
 					  // The time is saved as a current-culture string, and TimeCheck parses it
 					  // back with Convert.ToDateTime under the same culture.
-					  DateTime dt1 = DateTime.Now;  
-					  string s2c3 = Convert.ToString(dt1);  
-					  PlayerPrefs.SetString("HE", s2c3);  
+					  PlayerPrefs.SetString("HE", Convert.ToString(DateTime.Now));
 					  Timer.SetActive(true);
 					  spin.SetActive(false);
 					// heyzaponce stops this listener from adding points or showing again for the
@@ -128,10 +126,8 @@ public class CreditVideoAdd : MonoBehaviour {
 	public void TimeCheck(){
 		if(PlayerPrefs.HasKey("HE"))
 		{
-			string str2 = PlayerPrefs.GetString("HE");  
-			DateTime cd1 = Convert.ToDateTime(str2);  
-			DateTime cd2 = DateTime.Now;  
-			TimeSpan ts = cd2.Subtract(cd1);
+			DateTime watched = Convert.ToDateTime(PlayerPrefs.GetString("HE"));
+			TimeSpan ts = DateTime.Now.Subtract(watched);
 			
 			if((int)ts.TotalMinutes >= 4)
 			{
