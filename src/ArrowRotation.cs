@@ -15,8 +15,6 @@ public class ArrowRotation : MonoBehaviour {
 	void Update () {
 		if (PointCollection.ArrowRotationGameObject != null) {
 			transform.LookAt (PointCollection.ArrowRotationGameObject.transform);
-			Vector3 carrowpos=transform.position;
-			carrowpos.x=0;
-			carrowpos.y=0;}
+		}
 	}
 }

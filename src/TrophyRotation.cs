@@ -18,9 +18,6 @@ public class TrophyRotation : MonoBehaviour
         if (PointCollection.ArrowRotationGameObject != null)
         {
             transform.LookAt(PointCollection.ArrowRotationGameObject.transform);
-            Vector3 angle = transform.position;
-            angle.x = 0;
-            angle.y = 0;
         }
     }
 }
