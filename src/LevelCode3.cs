@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 /// <summary>
 /// Level picker that stores the chosen level under the key "3Level", which LevelSelectionCode3

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 /// <summary>
 /// Level picker for the key "4Level". Starting a level removes the native banner named "Medium",

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 /// <summary>
 /// Level picker for the key "5Level", read by the selection screen for that key. Each Level method

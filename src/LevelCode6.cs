@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 /// <summary>
 /// Level picker for the key "6Level". The native banner "Medium" is removed when a level starts and
